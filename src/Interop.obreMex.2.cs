@@ -235,6 +235,7 @@ namespace obreMex
 		[DispId(1745027072)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual void set_Style([In] [Out] ref BoxStyleEnum p0);
+		public virtual extern event __scnSwitch_ButtonClickEventHandler ButtonClick;
 	}
 	/// <summary>
 	/// For the zoom box, Style and Caption carry the DispIds that _scnZoomBox gives them, not the
@@ -263,5 +264,6 @@ namespace obreMex
 		[DispId(1745027072)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		public virtual extern event __scnZoomBox_scnZoomBoxClickEventHandler scnZoomBoxClick;
 	}
 }

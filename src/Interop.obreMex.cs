@@ -146,6 +146,12 @@ namespace obreMex
             }
         }
 
+        event __scnZoomBox_scnZoomBoxClickEventHandler __scnZoomBox_Event.scnZoomBoxClick
+        {
+            add { this.add_scnZoomBoxClick(value); }
+            remove { this.remove_scnZoomBoxClick(value); }
+        }
+
         /// <summary>
         /// Init is private and is only reached from add under the lock, so it needs no lock of its
         /// own.
@@ -486,6 +492,12 @@ namespace obreMex
             }
         }
 
+        event __ScrollBox_ButtonClickEventHandler __ScrollBox_Event.ButtonClick
+        {
+            add { this.add_ButtonClick(value); }
+            remove { this.remove_ButtonClick(value); }
+        }
+
         public void add_ButtonDoubleClick(__ScrollBox_ButtonDoubleClickEventHandler handler)
         {
             Monitor.Enter(this);
@@ -544,6 +556,12 @@ namespace obreMex
             {
                 Monitor.Exit(this);
             }
+        }
+
+        event __ScrollBox_ButtonDoubleClickEventHandler __ScrollBox_Event.ButtonDoubleClick
+        {
+            add { this.add_ButtonDoubleClick(value); }
+            remove { this.remove_ButtonDoubleClick(value); }
         }
 
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]
@@ -759,6 +777,12 @@ namespace obreMex
             }
         }
 
+        event __URLLink_GoToURLEventHandler __URLLink_Event.GoToURL
+        {
+            add { this.add_GoToURL(value); }
+            remove { this.remove_GoToURL(value); }
+        }
+
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]
         private void Init()
         {
@@ -880,6 +904,12 @@ namespace obreMex
             {
                 Monitor.Exit(this);
             }
+        }
+
+        event __scnSwitch_ButtonClickEventHandler __scnSwitch_Event.ButtonClick
+        {
+            add { this.add_ButtonClick(value); }
+            remove { this.remove_ButtonClick(value); }
         }
 
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]

@@ -30,5 +30,7 @@ namespace obreMex
         public virtual extern string get_Caption();
         [DispId(0x68030000)]
         public virtual extern void set_Caption(ref string p0);
+        public virtual extern event __ScrollBox_ButtonClickEventHandler ButtonClick;
+        public virtual extern event __ScrollBox_ButtonDoubleClickEventHandler ButtonDoubleClick;
     }
 }

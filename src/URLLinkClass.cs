@@ -30,5 +30,6 @@ namespace obreMex
         public virtual extern bool get_ShowToolTip();
         [DispId(0x68030000)]
         public virtual extern void set_ShowToolTip(ref bool p0);
+        public virtual extern event __URLLink_GoToURLEventHandler GoToURL;
     }
 }

@@ -29,4 +29,11 @@ namespace obreMex
         [PreserveSig, DispId(2)]
         void ButtonDoubleClick([In, Out] ref short Button);
     }
+
+    [ComEventInterface(typeof(__ScrollBox), typeof(__ScrollBox_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __ScrollBox_Event
+    {
+        event __ScrollBox_ButtonClickEventHandler ButtonClick;
+        event __ScrollBox_ButtonDoubleClickEventHandler ButtonDoubleClick;
+    }
 }

@@ -25,4 +25,10 @@ namespace obreMex
         [PreserveSig, DispId(1)]
         void GoToURL([In, Out, MarshalAs(UnmanagedType.BStr)] ref string URL, [In, Out] ref bool Cancel);
     }
+
+    [ComEventInterface(typeof(__URLLink), typeof(__URLLink_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __URLLink_Event
+    {
+        event __URLLink_GoToURLEventHandler GoToURL;
+    }
 }

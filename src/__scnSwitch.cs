@@ -21,4 +21,10 @@ namespace obreMex
         [PreserveSig, DispId(1)]
         void ButtonClick([In, Out] ref short Button);
     }
+
+    [ComEventInterface(typeof(__scnSwitch), typeof(__scnSwitch_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __scnSwitch_Event
+    {
+        event __scnSwitch_ButtonClickEventHandler ButtonClick;
+    }
 }

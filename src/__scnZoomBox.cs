@@ -21,4 +21,10 @@ namespace obreMex
         [PreserveSig, DispId(1)]
         void scnZoomBoxClick([In, Out] ref short Button);
     }
+
+    [ComEventInterface(typeof(__scnZoomBox), typeof(__scnZoomBox_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __scnZoomBox_Event
+    {
+        event __scnZoomBox_scnZoomBoxClickEventHandler scnZoomBoxClick;
+    }
 }
