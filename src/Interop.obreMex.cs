@@ -174,11 +174,21 @@ namespace obreMex
         }
 
         /// <summary>
-        /// This only suppresses finalization. It does not unadvise any helper or release the
-        /// connection point, so connections stay advised until the matching remove calls.
+        /// This unadvises every helper still listed, releases the connection point and suppresses
+        /// finalization. A later add calls Init again and opens a fresh connection point.
         /// </summary>
         public void Dispose()
         {
+            if (this.m_ConnectionPoint != null)
+            {
+                foreach (__scnZoomBox_SinkHelper helper in this.m_aEventSinkHelpers)
+                {
+                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -581,6 +591,16 @@ namespace obreMex
 
         public void Dispose()
         {
+            if (this.m_ConnectionPoint != null)
+            {
+                foreach (__ScrollBox_SinkHelper helper in this.m_aEventSinkHelpers)
+                {
+                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -800,6 +820,16 @@ namespace obreMex
 
         public void Dispose()
         {
+            if (this.m_ConnectionPoint != null)
+            {
+                foreach (__URLLink_SinkHelper helper in this.m_aEventSinkHelpers)
+                {
+                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -928,11 +958,21 @@ namespace obreMex
         }
 
         /// <summary>
-        /// This suppresses finalization only. Advised helpers remain connected until they are
-        /// removed.
+        /// This unadvises every helper still listed, releases the connection point and suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            if (this.m_ConnectionPoint != null)
+            {
+                foreach (__scnSwitch_SinkHelper helper in this.m_aEventSinkHelpers)
+                {
+                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
             GC.SuppressFinalize(this);
         }
     }
