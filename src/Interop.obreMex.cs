@@ -74,7 +74,6 @@ namespace obreMex
             Monitor.Enter(this);
             try
             {
-                int num;
                 // The connection point is looked up lazily on the first add, and again after the
                 // last remove has released it.
                 if (this.m_ConnectionPoint == null)
@@ -85,8 +84,7 @@ namespace obreMex
                 // Advise runs before the delegate is stored. An event the control raises in that
                 // short window reaches the helper while its delegate is still null, and the null
                 // check in the sink drops it.
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_scnZoomBoxClickDelegate = handler;
                 // The helper is listed only after Advise succeeds. If Advise throws, nothing is
                 // recorded and there is no cookie to unadvise.
@@ -159,15 +157,13 @@ namespace obreMex
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]
         private void Init()
         {
-            IConnectionPoint point = null;
             // The Guid(byte[]) constructor reads the first three fields little-endian, so these
             // bytes are not the textual GUID in order. The byte order must be kept exactly as
             // written.
             Guid guid = new Guid(new byte[] { 5, 0x94, 0xc6, 7, 0x1f, 0x2f, 0xc5, 0x44, 0xa1, 0xe5, 0x7d, 210, 0x1c, 0x7f, 0x6c, 0x13 });
             // The ComTypes declaration of FindConnectionPoint returns nothing. A failing HRESULT
             // surfaces as an exception, and this.m_ConnectionPoint then stays null.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             // A new empty list is created on every Init. Any helpers from an earlier connection
             // point must already have been removed.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -226,13 +222,11 @@ namespace obreMex
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]
         private void Init()
         {
-            IConnectionPoint point=null;
             Guid guid = new Guid(new byte[] { 
                 0xd1, 0xbd, 0x7c, 0xfb, 0x63, 0x56, 0xd4, 0x42, 0xa6, 0x45, 0xb7, 0xc7, 0x84, 0x3d, 0xdb, 0x97
             });
 
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -271,13 +265,11 @@ namespace obreMex
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]
         private void Init()
         {
-            IConnectionPoint point = null;
             Guid guid = new Guid(new byte[] { 
                 210, 0x63, 0xa7, 0xbd, 3, 3, 0xbd, 0x45, 0xa6, 0x8d, 140, 0xf8, 0x5e, 0x1a, 140, 0xc0
             });
     
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -316,13 +308,11 @@ namespace obreMex
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]
         private void Init()
         {
-            IConnectionPoint point = null;
             Guid guid = new Guid(new byte[] { 
                 0x26, 0x58, 3, 0x90, 40, 0x7d, 0x52, 0x4b, 0x80, 170, 0x45, 0xd9, 0xee, 0x52, 0x29, 0xc9
             });
 
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -372,13 +362,11 @@ namespace obreMex
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]
         private void Init()
         {
-            IConnectionPoint point = null;
             Guid guid = new Guid(new byte[] { 
                 0x8d, 0xe4, 0x3b, 5, 0x43, 90, 12, 0x4c, 0xb8, 0x54, 0xed, 0xc6, 0xc6, 0x74, 7, 0xa8
             });
 
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -447,7 +435,6 @@ namespace obreMex
             Monitor.Enter(this);
             try
             {
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -455,8 +442,7 @@ namespace obreMex
                 // This helper gets only the click delegate. Its double-click field stays null, so
                 // double-click events reaching it are dropped.
                 __ScrollBox_SinkHelper helper = new __ScrollBox_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ButtonClickDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -513,7 +499,6 @@ namespace obreMex
             Monitor.Enter(this);
             try
             {
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -521,8 +506,7 @@ namespace obreMex
                 // This helper gets only the double-click delegate, so the click events it receives
                 // are dropped.
                 __ScrollBox_SinkHelper helper = new __ScrollBox_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ButtonDoubleClickDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -577,15 +561,13 @@ namespace obreMex
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]
         private void Init()
         {
-            IConnectionPoint point = null;
             // The byte order follows the Guid(byte[]) layout, with the first three fields
             // little-endian, and must be kept as written.
             Guid guid = new Guid(new byte[] { 
                 0x71, 0xcc, 190, 0x22, 0x71, 0xbc, 0xd6, 0x44, 0x9a, 0x4f, 0x53, 0xa5, 0xdb, 0x7d, 0x4d, 11
             });
 
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -634,13 +616,11 @@ namespace obreMex
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]
         private void Init()
         {
-            IConnectionPoint point = null;
             Guid guid = new Guid(new byte[] { 
                 0xc0, 0x56, 0x3f, 0xf6, 0x7b, 0x80, 0xf1, 0x41, 0xb3, 0xa8, 0xca, 0xb3, 0xf8, 0xe8, 0x9c, 0xe3
             });
 
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -679,13 +659,11 @@ namespace obreMex
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]
         private void Init()
         {
-            IConnectionPoint point = null;
             Guid guid = new Guid(new byte[] { 
                 0x71, 0xfc, 0x49, 0x36, 0x7c, 0xb7, 0x8b, 0x43, 0xa1, 0xd8, 13, 0xb0, 0xa6, 0xde, 0x74, 0xe4
             });
 
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -742,7 +720,6 @@ namespace obreMex
             Monitor.Enter(this);
             try
             {
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -750,8 +727,7 @@ namespace obreMex
                 __URLLink_SinkHelper helper = new __URLLink_SinkHelper();
                 // Advise runs before the delegate is assigned. A navigation event raised in
                 // between finds a null delegate and is ignored.
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_GoToURLDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -806,15 +782,13 @@ namespace obreMex
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]
         private void Init()
         {
-            IConnectionPoint point = null;
             // The bytes are in Guid(byte[]) order, with the first three fields little-endian, not
             // textual order.
             Guid guid = new Guid(new byte[] { 
                 220, 0x3e, 0x5b, 0xe7, 0xbb, 0xa5, 0x83, 0x43, 0x9f, 0x18, 0x83, 0x51, 0x6d, 0xf9, 0xc4, 0x75
             });
 
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -881,7 +855,6 @@ namespace obreMex
             Monitor.Enter(this);
             try
             {
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -889,8 +862,7 @@ namespace obreMex
                 __scnSwitch_SinkHelper helper = new __scnSwitch_SinkHelper();
                 // The cookie from Advise is stored right away on the helper so remove can unadvise
                 // exactly this connection.
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ButtonClickDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -945,15 +917,13 @@ namespace obreMex
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]
         private void Init()
         {
-            IConnectionPoint point = null;
             // The byte order follows the Guid(byte[]) layout and must not be rewritten as the
             // textual form.
             Guid guid = new Guid(new byte[] { 
                 0x86, 0x51, 0xf6, 15, 0x58, 0x1d, 210, 0x42, 0xba, 0x4c, 0x7e, 0xf9, 0xb7, 0x90, 60, 0xda
             });
 
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -1006,13 +976,11 @@ namespace obreMex
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]
         private void Init()
         {
-            IConnectionPoint point = null;
             Guid guid = new Guid(new byte[] { 
                 0x53, 0x7c, 0xae, 170, 0x8d, 0xc7, 0x35, 0x4a, 0x99, 0x43, 0x26, 0xb6, 0x23, 0x74, 0x7b, 120
             });
 
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
