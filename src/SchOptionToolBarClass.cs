@@ -17,7 +17,7 @@ namespace obreMex
         /// Getter and setter share one dispatch id because COM treats them as one property.
         /// </summary>
         [DispId(0x68030004)]
-        public virtual extern void set_SchCountItems(ref short p0);
+        public virtual extern void set_SchCountItems(ref short value);
         [DispId(0x68030004)]
         public virtual extern short get_SchCountItems();
         /// <summary>
@@ -26,14 +26,14 @@ namespace obreMex
         [DispId(0x68030002)]
         public virtual extern TypeOfCharEnum get_SchOptionChar();
         [DispId(0x68030002)]
-        public virtual extern void set_SchOptionChar(ref TypeOfCharEnum p0);
+        public virtual extern void set_SchOptionChar(ref TypeOfCharEnum value);
         /// <summary>
         /// Selects check or option buttons; valid values are 1 and 2 only.
         /// </summary>
         [DispId(0x68030001)]
         public virtual extern TypeOfOptionEnum get_SchOptionBox();
         [DispId(0x68030001)]
-        public virtual extern void set_SchOptionBox(ref TypeOfOptionEnum p0);
+        public virtual extern void set_SchOptionBox(ref TypeOfOptionEnum value);
         [DispId(0x60030008)]
         public virtual extern void SchReset();
         /// <summary>
@@ -43,6 +43,6 @@ namespace obreMex
         [DispId(0x68030000)]
         public virtual extern bool get_Enabled();
         [DispId(0x68030000)]
-        public virtual extern void set_Enabled(ref bool p0);
+        public virtual extern void set_Enabled(ref bool value);
     }
 }

@@ -25,11 +25,11 @@ namespace obreMex
         [DispId(0x68030001)]
         public virtual extern BoxStyleEnum get_Style();
         [DispId(0x68030001)]
-        public virtual extern void set_Style(ref BoxStyleEnum p0);
+        public virtual extern void set_Style(ref BoxStyleEnum value);
         [DispId(0x68030000)]
         public virtual extern string get_Caption();
         [DispId(0x68030000)]
-        public virtual extern void set_Caption(ref string p0);
+        public virtual extern void set_Caption(ref string value);
         public virtual extern event __ScrollBox_ButtonClickEventHandler ButtonClick;
         public virtual extern event __ScrollBox_ButtonDoubleClickEventHandler ButtonDoubleClick;
     }

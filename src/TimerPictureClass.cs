@@ -18,13 +18,13 @@ namespace obreMex
         [DispId(0x68030001)]
         public virtual extern bool get_Enable();
         [DispId(0x68030001)]
-        public virtual extern void set_Enable(ref bool p0);
+        public virtual extern void set_Enable(ref bool value);
         /// <summary>
         /// Duration is a single-precision float; the unit is not fixed here.
         /// </summary>
         [DispId(0x68030000)]
         public virtual extern float get_Duration();
         [DispId(0x68030000)]
-        public virtual extern void set_Duration(ref float p0);
+        public virtual extern void set_Duration(ref float value);
     }
 }

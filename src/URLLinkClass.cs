@@ -18,18 +18,18 @@ namespace obreMex
         [DispId(-517)]
         public virtual extern string get_Text();
         [DispId(-517)]
-        public virtual extern void set_Text(ref string p0);
+        public virtual extern void set_Text(ref string value);
         /// <summary>
         /// FUiDefault marks URL as the member a designer edits by default.
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FUiDefault), DispId(0x68030001)]
         public virtual extern string get_URL();
         [DispId(0x68030001), TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
-        public virtual extern void set_URL(ref string p0);
+        public virtual extern void set_URL(ref string value);
         [DispId(0x68030000)]
         public virtual extern bool get_ShowToolTip();
         [DispId(0x68030000)]
-        public virtual extern void set_ShowToolTip(ref bool p0);
+        public virtual extern void set_ShowToolTip(ref bool value);
         public virtual extern event __URLLink_GoToURLEventHandler GoToURL;
     }
 }

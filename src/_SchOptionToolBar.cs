@@ -16,17 +16,17 @@ namespace obreMex
         /// Setter and getter share id 0x68030004, making one COM property.
         /// </summary>
         [DispId(0x68030004)]
-        void set_SchCountItems(ref short p0);
+        void set_SchCountItems(ref short value);
         [DispId(0x68030004)]
         short get_SchCountItems();
         [DispId(0x68030002)]
         TypeOfCharEnum get_SchOptionChar();
         [DispId(0x68030002)]
-        void set_SchOptionChar(ref TypeOfCharEnum p0);
+        void set_SchOptionChar(ref TypeOfCharEnum value);
         [DispId(0x68030001)]
         TypeOfOptionEnum get_SchOptionBox();
         [DispId(0x68030001)]
-        void set_SchOptionBox(ref TypeOfOptionEnum p0);
+        void set_SchOptionBox(ref TypeOfOptionEnum value);
         /// <summary>
         /// SchReset is a method, so its id uses the 0x6003 prefix, not 0x6803.
         /// </summary>
@@ -35,6 +35,6 @@ namespace obreMex
         [DispId(0x68030000)]
         bool get_Enabled();
         [DispId(0x68030000)]
-        void set_Enabled(ref bool p0);
+        void set_Enabled(ref bool value);
     }
 }

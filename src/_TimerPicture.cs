@@ -15,13 +15,13 @@ namespace obreMex
         [DispId(0x68030001)]
         bool get_Enable();
         [DispId(0x68030001)]
-        void set_Enable(ref bool p0);
+        void set_Enable(ref bool value);
         /// <summary>
         /// Float matches the single type in the type library.
         /// </summary>
         [DispId(0x68030000)]
         float get_Duration();
         [DispId(0x68030000)]
-        void set_Duration(ref float p0);
+        void set_Duration(ref float value);
     }
 }

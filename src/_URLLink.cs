@@ -18,17 +18,17 @@ namespace obreMex
         [DispId(-517)]
         string get_Text();
         [DispId(-517)]
-        void set_Text(ref string p0);
+        void set_Text(ref string value);
         /// <summary>
         /// FUiDefault appears on both accessors, so URL stays the default property.
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FUiDefault), DispId(0x68030001)]
         string get_URL();
         [DispId(0x68030001), TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
-        void set_URL(ref string p0);
+        void set_URL(ref string value);
         [DispId(0x68030000)]
         bool get_ShowToolTip();
         [DispId(0x68030000)]
-        void set_ShowToolTip(ref bool p0);
+        void set_ShowToolTip(ref bool value);
     }
 }

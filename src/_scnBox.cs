@@ -23,10 +23,10 @@ namespace obreMex
         [DispId(0x68030001)]
         BoxStyleEnum get_Style();
         [DispId(0x68030001)]
-        void set_Style(ref BoxStyleEnum p0);
+        void set_Style(ref BoxStyleEnum value);
         [DispId(0x68030000)]
         string get_Caption();
         [DispId(0x68030000)]
-        void set_Caption(ref string p0);
+        void set_Caption(ref string value);
     }
 }

@@ -28,7 +28,7 @@ namespace obreMex
 		/// </summary>
 		[DispId(1745027075)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void set_BackStyle([In] [Out] ref BackStyleEnum p0);
+		void set_BackStyle([In] [Out] ref BackStyleEnum value);
 
 		/// <summary>
 		/// This is a method rather than a property, so it has no matching setter.
@@ -43,7 +43,7 @@ namespace obreMex
 
 		[DispId(1745027074)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void set_Style([In] [Out] ref BoxStyleEnum p0);
+		void set_Style([In] [Out] ref BoxStyleEnum value);
 
 		/// <summary>
 		/// BStr marshaling copies the text between a managed string and a COM BSTR in each
@@ -60,7 +60,7 @@ namespace obreMex
 		/// </summary>
 		[DispId(1745027073)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string value);
 
 		[DispId(1745027072)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -69,7 +69,7 @@ namespace obreMex
 
 		[DispId(1745027072)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void set_Info([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		void set_Info([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string value);
 	}
 	/// <summary>
 	/// DispIds are scoped to each interface. The same number names Caption here but Style on the
@@ -87,7 +87,7 @@ namespace obreMex
 
 		[DispId(1745027073)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string value);
 
 		[DispId(1745027072)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -95,7 +95,7 @@ namespace obreMex
 
 		[DispId(1745027072)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void set_Style([In] [Out] ref BoxStyleEnum p0);
+		void set_Style([In] [Out] ref BoxStyleEnum value);
 	}
 	/// <summary>
 	/// The members are listed Style first, then Caption, and that slot order must be kept even
@@ -112,7 +112,7 @@ namespace obreMex
 
 		[DispId(1745027073)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void set_Style([In] [Out] ref BoxStyleEnum p0);
+		void set_Style([In] [Out] ref BoxStyleEnum value);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027072)]
@@ -121,7 +121,7 @@ namespace obreMex
 
 		[DispId(1745027072)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string value);
 	}
 	/// <summary>
 	/// ComSourceInterfaces takes a list of event interface names separated by nulls and ended by a
@@ -148,7 +148,7 @@ namespace obreMex
 
 		[DispId(1745027073)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public extern virtual void set_Style([In] [Out] ref BoxStyleEnum p0);
+		public extern virtual void set_Style([In] [Out] ref BoxStyleEnum value);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027072)]
@@ -157,7 +157,7 @@ namespace obreMex
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027072)]
-		public extern virtual void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		public extern virtual void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string value);
 	}
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FControl)]
@@ -176,7 +176,7 @@ namespace obreMex
 
 		[DispId(1745027075)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public extern virtual void set_BackStyle([In] [Out] ref BackStyleEnum p0);
+		public extern virtual void set_BackStyle([In] [Out] ref BackStyleEnum value);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809348)]
@@ -188,7 +188,7 @@ namespace obreMex
 
 		[DispId(1745027074)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public extern virtual void set_Style([In] [Out] ref BoxStyleEnum p0);
+		public extern virtual void set_Style([In] [Out] ref BoxStyleEnum value);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027073)]
@@ -197,7 +197,7 @@ namespace obreMex
 
 		[DispId(1745027073)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public extern virtual void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		public extern virtual void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string value);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027072)]
@@ -206,7 +206,7 @@ namespace obreMex
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027072)]
-		public extern virtual void set_Info([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		public extern virtual void set_Info([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string value);
 	}
 	/// <summary>
 	/// The event interface named here has to stay in step with __scnSwitch_Event, which the class
@@ -226,7 +226,7 @@ namespace obreMex
 
 		[DispId(1745027073)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public extern virtual void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		public extern virtual void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string value);
 
 		[DispId(1745027072)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -234,7 +234,7 @@ namespace obreMex
 
 		[DispId(1745027072)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public extern virtual void set_Style([In] [Out] ref BoxStyleEnum p0);
+		public extern virtual void set_Style([In] [Out] ref BoxStyleEnum value);
 		public virtual extern event __scnSwitch_ButtonClickEventHandler ButtonClick;
 	}
 	/// <summary>
@@ -254,7 +254,7 @@ namespace obreMex
 
 		[DispId(1745027073)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public extern virtual void set_Style([In] [Out] ref BoxStyleEnum p0);
+		public extern virtual void set_Style([In] [Out] ref BoxStyleEnum value);
 
 		[DispId(1745027072)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -263,7 +263,7 @@ namespace obreMex
 
 		[DispId(1745027072)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public extern virtual void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		public extern virtual void set_Caption([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string value);
 		public virtual extern event __scnZoomBox_scnZoomBoxClickEventHandler scnZoomBoxClick;
 	}
 }
