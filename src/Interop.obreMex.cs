@@ -33,15 +33,15 @@ namespace obreMex
         }
 
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods")]
-        public void scnZoomBoxClick(ref short index)
+        public void scnZoomBoxClick(ref short button)
         {
             // The delegate is null between Advise and assignment, so an event arriving then is
             // ignored rather than throwing.
             if (this.m_scnZoomBoxClickDelegate != null)
             {
-                // The index is passed by ref, so a value the handler assigns goes back to the
+                // The button is passed by ref, so a value the handler assigns goes back to the
                 // control that raised the event.
-                this.m_scnZoomBoxClickDelegate(ref index);
+                this.m_scnZoomBoxClickDelegate(ref button);
             }
         }
     }
@@ -395,22 +395,22 @@ namespace obreMex
         }
 
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods")]
-        public void ButtonClick(ref short index)
+        public void ButtonClick(ref short button)
         {
             if (this.m_ButtonClickDelegate != null)
             {
-                // The index is passed by ref, so a change made by the handler is seen by the
+                // The button is passed by ref, so a change made by the handler is seen by the
                 // control.
-                this.m_ButtonClickDelegate(ref index);
+                this.m_ButtonClickDelegate(ref button);
             }
         }
 
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods")]
-        public void ButtonDoubleClick(ref short index)
+        public void ButtonDoubleClick(ref short button)
         {
             if (this.m_ButtonDoubleClickDelegate != null)
             {
-                this.m_ButtonDoubleClickDelegate(ref index);
+                this.m_ButtonDoubleClickDelegate(ref button);
             }
         }
     }
@@ -689,13 +689,13 @@ namespace obreMex
         }
 
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods")]
-        public void GoToURL(ref string url, ref bool flag)
+        public void GoToURL(ref string url, ref bool cancel)
         {
             if (this.m_GoToURLDelegate != null)
             {
-                // The url and flag are passed by ref, so the handler can change either one and the
-                // control reads back the updated values.
-                this.m_GoToURLDelegate(ref url, ref flag);
+                // The url and cancel are passed by ref, so the handler can change either one and
+                // the control reads back the updated values.
+                this.m_GoToURLDelegate(ref url, ref cancel);
             }
         }
     }
@@ -825,12 +825,12 @@ namespace obreMex
         }
 
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods")]
-        public void ButtonClick(ref short index)
+        public void ButtonClick(ref short button)
         {
             if (this.m_ButtonClickDelegate != null)
             {
-                // A change the handler makes to the ref index is returned to the switch control.
-                this.m_ButtonClickDelegate(ref index);
+                // A change the handler makes to the ref button is returned to the switch control.
+                this.m_ButtonClickDelegate(ref button);
             }
         }
     }
